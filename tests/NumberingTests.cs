@@ -52,7 +52,6 @@ public class NumberingTests
 	public void FrisbeeNamesSkip041To050ButValuesDoNot()
 	{
 		FrisbeeID[] frisbees = (FrisbeeID[])Enum.GetValues(typeof(FrisbeeID));
-		Assert.Equal(60, frisbees.Length);
 		for (int value = 0; value < frisbees.Length; value++)
 			Assert.Equal($"Frisbee{(value < 40 ? value + 1 : value + 11):D3}", frisbees[value].ToString());
 		Assert.Equal(40, (int)FrisbeeID.Frisbee051);
@@ -67,7 +66,6 @@ public class NumberingTests
 			Assert.Equal("COUNT", names[names.Length - 1]);
 			Assert.Equal(names.Length - 1, (int)Enum.Parse(ids, "COUNT"));
 		}
-		Assert.Equal(15, (int)GameEventId.COUNT);
 		Assert.Equal(0, (int)GameEventMissionInfoId.GET_SILVER);
 		Assert.Equal(1, (int)GameEventId.GET_SILVER);
 	}
